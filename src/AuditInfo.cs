@@ -1,5 +1,4 @@
 using DomainModel.Enum;
-using BELVADEX.Caller.Framework.Authentication.QueryService;
 using BELVADEX.Caller.Framework.Utils;
 
 namespace Queries

@@ -363,7 +363,7 @@ namespace Queries
                     // the JSON, so any values in the JSON for these fields are overwritten.
                     x.Worker.Age = Age;
                     x.Worker.YearsOfWorking = WorkingYears;
-                    x.Worker.Native = Name;
+                    x.Worker.Native = NativePlace;
                     x.Worker.Gender = Gender;
                     x.Worker.IdentityCard = IdentityCard;
                     x.Worker.Id = Id;
@@ -417,7 +417,7 @@ namespace Queries
                     x.Worker = x.Worker == null ? new Worker() : x.Worker;
                     x.Worker.Age = Age;
                     x.Worker.YearsOfWorking = WorkingYears;
-                    x.Worker.Native = Name;
+                    x.Worker.Native = NativePlace;
                     x.Worker.Gender = Gender;
                     x.Worker.IdentityCard = IdentityCard;
                     x.Worker.Id = Id;

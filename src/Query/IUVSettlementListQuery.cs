@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DomainModel.Aggregate;
 using Queries.QueryForm;
-using UVSettlementListInfo = Queries.Query.UVSettlementListInfo;
 
 namespace Queries.Query
 {

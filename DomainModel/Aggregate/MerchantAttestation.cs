@@ -1,0 +1,9 @@
+namespace DomainModel.Aggregate
+{
+    /// <summary>
+    /// 商家认证
+    /// </summary>
+    public class MerchantAttestation
+    {
+    }
+}

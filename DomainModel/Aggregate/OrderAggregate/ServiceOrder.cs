@@ -1,0 +1,9 @@
+namespace DomainModel.Aggregate.OrderAggregate
+{
+    /// <summary>
+    /// 服务订单
+    /// </summary>
+    public class ServiceOrder
+    {
+    }
+}

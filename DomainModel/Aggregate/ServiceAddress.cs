@@ -1,0 +1,9 @@
+namespace DomainModel.Aggregate
+{
+    /// <summary>
+    /// 服务地址
+    /// </summary>
+    public class ServiceAddress
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DomainModel.Contract
+{
+    /// <summary>
+    /// 图片
+    /// </summary>
+    public interface IPicture
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DomainModel.Contract
+{
+    /// <summary>
+    /// 服务
+    /// </summary>
+    public interface IService
+    {
+    }
+}

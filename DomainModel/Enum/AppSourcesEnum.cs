@@ -1,0 +1,9 @@
+namespace DomainModel.Enum
+{
+    /// <summary>
+    /// 注册来源
+    /// </summary>
+    public enum AppSourcesEnum
+    {
+    }
+}

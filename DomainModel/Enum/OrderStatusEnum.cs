@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace DomainModel.Enum
+{
+    /// <summary>
+    /// 订单状态
+    /// </summary>
+    public enum OrderStatusEnum
+    {
+        /// <summary> 已取消 </summary>
+        [Description("已取消")]
+        Canceled = 14,
+        /// <summary> 已完成 </summary>
+        [Description("已完成")]
+        Finished = 15
+    }
+}

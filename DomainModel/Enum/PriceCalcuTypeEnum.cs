@@ -1,0 +1,9 @@
+namespace DomainModel.Enum
+{
+    /// <summary>
+    /// 分成类型
+    /// </summary>
+    public enum PriceCalcuTypeEnum
+    {
+    }
+}
