@@ -9,9 +9,9 @@ namespace DomainModel.Enum
     {
         /// <summary> 已取消 </summary>
         [Description("已取消")]
-        Canceled = 14,
+        已取消 = 14,
         /// <summary> 已完成 </summary>
         [Description("已完成")]
-        Finished = 15
+        已完成 = 15
     }
 }

@@ -17,14 +17,14 @@ namespace Queries.Tests
         {
             var comment = new CommentListForOperate { OwnerType = BELVADEX.Caller.Framework.BasicEnum.UserTypeEnum.Merchant, CreateTime = At };
             var review = new EvaluationInfo { OrderSource = OrderFromEnum.App, EvaluateTime = At };
-            var interview = new InterviewForForm { InterviewType = InterviewTypeEnum.Phone, Status = OrderStatusEnum.Finished };
+            var interview = new InterviewForForm { InterviewType = InterviewTypeEnum.Phone, Status = OrderStatusEnum.已完成 };
 
             Assert.Equal("商户", comment.UserTypeStr);
             Assert.Equal("2024-03-05 14:07:09", comment.CreateTimeStr);
             Assert.Equal("APP", review.OrderSourceStr);
             Assert.Equal("2024-03-05 14:07:09", review.EvaluateTimeStr);
             Assert.Equal("电话回访", interview.InterviewTypeStr);
-            Assert.Equal("Finished", interview.StatusStr);
+            Assert.Equal("已完成", interview.StatusStr);
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace Queries.Tests
         {
             var row = new OrderSettlementResponse
             {
-                OrderStatus = OrderStatusEnum.Finished,
+                OrderStatus = OrderStatusEnum.已完成,
                 OrderCreateTime = new DateTime(2024, 3, 5, 14, 7, 9),
                 OrderFinishTime = new DateTime(2024, 3, 6, 18, 30, 0),
                 ClientPaidTime = new DateTime(2024, 3, 6, 19, 0, 0),
@@ -45,7 +45,7 @@ namespace Queries.Tests
         [Fact]
         public void SettlementListShowsTheOrderStatusName()
         {
-            Assert.Equal("Canceled", new UVSettlementListInfo { ServiceOrderStatus = OrderStatusEnum.Canceled }.ServiceOrderStatu);
+            Assert.Equal("已取消", new UVSettlementListInfo { ServiceOrderStatus = OrderStatusEnum.已取消 }.ServiceOrderStatu);
             Assert.Equal("", new UVSettlementListInfo().ServiceOrderStatu);
         }
     }

@@ -22,7 +22,7 @@ namespace Queries.Tests
         {
             var row = new OrderListItemForOperate
             {
-                Status = OrderStatusEnum.Finished,
+                Status = OrderStatusEnum.已完成,
                 OrderType = OrderTypeEnum.Laundry,
                 PaymentStatus = PaymentStatusEnum.Paid,
                 SubsidyType = SubsidyTypeEnum.Platform,
@@ -36,7 +36,7 @@ namespace Queries.Tests
                 ProcessingUserId = 3
             };
 
-            Assert.Equal("Finished", row.StatusStr);
+            Assert.Equal("已完成", row.StatusStr);
             Assert.Equal("洗衣", row.OrderTypeStr);
             Assert.Equal("已支付", row.PaymentStatusName);
             Assert.Equal("平台补贴", row.SubsidyTypeStr);
@@ -88,7 +88,7 @@ namespace Queries.Tests
         [Fact]
         public void OrderPickerShowsStatusAndMinuteTime()
         {
-            var order = new ChooseOrderQuery { Status = OrderStatusEnum.Canceled, CreateTime = new DateTime(2024, 3, 5, 14, 7, 9) };
+            var order = new ChooseOrderQuery { Status = OrderStatusEnum.已取消, CreateTime = new DateTime(2024, 3, 5, 14, 7, 9) };
 
             Assert.Equal("已取消", order.StatusStr);
             Assert.Equal("2024-03-05 14:07", order.CreateTimeStr);
