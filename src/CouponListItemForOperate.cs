@@ -122,9 +122,8 @@ namespace Queries
             get
             {
                 string rez = string.Empty;
-                // Only an empty string is guarded against. A null here throws when Split is
-                // called.
-                if (UserTypeString != "")
+                // A null or empty value gives an empty text.
+                if (!string.IsNullOrEmpty(UserTypeString))
                 {
                     string[] p = UserTypeString.Split(',');
                     if (p.Length > 1)
@@ -159,7 +158,7 @@ namespace Queries
             get
             {
                 string rez = string.Empty;
-                if (PlatFormString != "")
+                if (!string.IsNullOrEmpty(PlatFormString))
                 {
                     string[] p = PlatFormString.Split(',');
 
@@ -183,7 +182,7 @@ namespace Queries
             get
             {
                 string rez = string.Empty;
-                if (OrderTypeString != "")
+                if (!string.IsNullOrEmpty(OrderTypeString))
                 {
                     string[] p = OrderTypeString.Split(',');
 
@@ -205,7 +204,7 @@ namespace Queries
             get
             {
                 string rez = string.Empty;
-                if (PayTypeString != "")
+                if (!string.IsNullOrEmpty(PayTypeString))
                 {
                     string[] p = PayTypeString.Split(',');
                     for (int i = 0; i < p.Length; i++)

@@ -56,13 +56,14 @@ namespace Queries.Tests
         [InlineData("2024-01-01", "2024-01-01之后注册")]
         [InlineData("15", "注册15天内")]
         [InlineData("", "")]
+        [InlineData(null, "")]
         public void RegistrationConditionIsADateADayCountOrBoth(string condition, string expected)
         {
             Assert.Equal(expected, new CouponListItemForOperate { UserTypeString = condition }.UserTypeStrings);
         }
 
         [Fact]
-        public void EmptyCodeListsShowNothingAndServiceNamesShowWhenNotAll()
+        public void EmptyOrNullCodeListsShowNothingAndServiceNamesShowWhenNotAll()
         {
             var row = new CouponListItemForOperate { PlatFormString = "", OrderTypeString = "", PayTypeString = "", ServiceTypeNames = "保洁,月嫂" };
 
@@ -70,6 +71,8 @@ namespace Queries.Tests
             Assert.Equal("", row.OrderTypeStrings);
             Assert.Equal("", row.PayTypeStrings);
             Assert.Equal("保洁,月嫂", row.ServiceTypeNamesStr);
+            var unset = new CouponListItemForOperate();
+            Assert.Equal("", unset.PlatFormStrings + unset.OrderTypeStrings + unset.PayTypeStrings);
         }
 
         [Fact]
