@@ -102,7 +102,7 @@ namespace Queries
         /// 状态
         /// </summary>
         public MerchantStatusEnum Status { get; set; }
-        public string OwnMerchantStatus { get { return EnumHelper.GetDescriptionFromEnumValue((Enum)this.Status); } }
+        public string OwnMerchantStatus { get { return EnumHelper.GetDescriptionFromEnumValue(this.Status); } }
 
         /// <summary>
         /// 服务距离(该距离指的是商家服务人员查看客户下单所产生订单的最大距离)

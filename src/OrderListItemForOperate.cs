@@ -88,7 +88,7 @@ namespace Queries
         public string ServiceProviderTypeStr
         {
             // A null ServiceProviderType is passed as a null Enum to the helper.
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)ServiceProviderType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(ServiceProviderType); }
         }
 
         public string ServiceProviderPhone { get; set; }
@@ -141,7 +141,7 @@ namespace Queries
 
         public string OrderTypeStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)OrderType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(OrderType); }
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace Queries
 
         public string PaymentStatusName
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)PaymentStatus); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(PaymentStatus); }
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace Queries
         public int? RefundStatus3 { get; set; }
         public string RefundStatusName
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)RefundStatus); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(RefundStatus); }
         }
 
         public string RefundStatusName2
@@ -250,7 +250,7 @@ namespace Queries
                 {
                     refundStatus = (ApplicationFormsStatusEnum)RefundStatus3.Value;
                 }
-                return EnumHelper.GetDescriptionFromEnumValue((Enum)refundStatus); 
+                return EnumHelper.GetDescriptionFromEnumValue(refundStatus); 
             }
         }
 
@@ -261,7 +261,7 @@ namespace Queries
         public SubsidyTypeEnum SubsidyType { get; set; }
         public string SubsidyTypeStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)SubsidyType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(SubsidyType); }
         }
         /// <summary>
         /// 补贴理由
@@ -289,7 +289,7 @@ namespace Queries
         public OrderFromEnum OrderFrom { get; set; }
         public string OrderFromStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)OrderFrom); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(OrderFrom); }
         }
 
         public string OrderNotes { get; set; }

@@ -33,7 +33,7 @@ namespace Queries
         /// <summary>
         /// 类型： 1-客户， 2-商家
         /// </summary>
-        public string OwnerTypeStr => EnumHelper.GetDescriptionFromEnumValue((System.Enum)this.OwnerType);
+        public string OwnerTypeStr => EnumHelper.GetDescriptionFromEnumValue(this.OwnerType);
 
         /// <summary>
         /// 申请单状态（1申请中， 2已退款， 3- 取消 4-完成）
@@ -81,7 +81,7 @@ namespace Queries
                     if (String.IsNullOrEmpty(Reason))
                         return "";
                     // Convert.ToInt32 throws FormatException when a Type 1 Reason is not a number.
-                    return EnumHelper.GetDescriptionFromEnumValue((System.Enum)(RefundReasonEnum)Convert.ToInt32(Reason));
+                    return EnumHelper.GetDescriptionFromEnumValue((RefundReasonEnum)Convert.ToInt32(Reason));
                 }
                 else
                 {
@@ -116,6 +116,6 @@ namespace Queries
         public int Type { get; set; }
         public DirectPayRefoundStatusEnum Status { get; set; }
 
-        public string StatusStr => EnumHelper.GetDescriptionFromEnumValue((System.Enum)Status);
+        public string StatusStr => EnumHelper.GetDescriptionFromEnumValue(Status);
     }
 }

@@ -35,7 +35,7 @@ namespace Queries
                     if (String.IsNullOrEmpty(item))
                         continue;
                     // A piece that is not a number makes Convert.ToInt32 throw FormatException.
-                    str += (EnumHelper.GetDescriptionFromEnumValue((Enum)(UserTypeEnum)Convert.ToInt32(item))) + ",";
+                    str += (EnumHelper.GetDescriptionFromEnumValue((UserTypeEnum)Convert.ToInt32(item))) + ",";
                 }
                 // Drops the trailing comma; "1,2" gives two descriptions joined by a single comma.
                 if (str != "") str = str.Remove(str.Length - 1, 1);
@@ -56,7 +56,7 @@ namespace Queries
 
         public string MessageTypeStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)MessageType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(MessageType); }
         }
 
         public string MessageTitle { get; set; }
@@ -68,7 +68,7 @@ namespace Queries
 
         public string MessageDetailTypeStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)MessageDetailType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(MessageDetailType); }
         }
 
         public string MessageDetailUrl { get; set; }

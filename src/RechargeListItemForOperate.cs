@@ -20,12 +20,12 @@ namespace Queries
         public RechargeStatusEnum Status { get; set; }
         public string StatusStr
         {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)Status); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(Status); }
         }
         public UserTypeEnum UserType { get; set; }
 
         public string UserTypeStr {
-            get { return EnumHelper.GetDescriptionFromEnumValue((Enum)UserType); }
+            get { return EnumHelper.GetDescriptionFromEnumValue(UserType); }
         }
 
         /// <summary>

@@ -18,13 +18,13 @@ namespace Queries
 
         public UserTypeEnum UserType { get; set; }
 
-        public string UserTypeStr { get { return EnumHelper.GetDescriptionFromEnumValue((Enum)UserType); } }
+        public string UserTypeStr { get { return EnumHelper.GetDescriptionFromEnumValue(UserType); } }
 
         public string RecommenderLevel { get; set; }
 
         public SettlementTypeEnum RewardType { get; set; }
 
-        public string RewardTypeStr { get { return EnumHelper.GetDescriptionFromEnumValue((Enum)RewardType); } }
+        public string RewardTypeStr { get { return EnumHelper.GetDescriptionFromEnumValue(RewardType); } }
 
         public decimal RewardAmount { get; set; }
 
