@@ -320,8 +320,7 @@ namespace Queries
                 // Null or empty JSON gives an empty list. "},]" becomes "}]" to drop a trailing
                 // comma before parsing. Every backslash is turned into "/", which also alters any
                 // JSON escape sequence in the text.
-                var tagList = string.IsNullOrEmpty(TagListJson) ? new List<DomainModel.Aggregate.Tag>() : BELVADEX.Caller.Framework.Json.JsonUtility.Instance.ToObject<List<DomainModel.Aggregate.Tag>>(TagListJson.Replace("},]", "}]").Replace("\\", "/"));
-                return tagList;
+                return string.IsNullOrEmpty(TagListJson) ? new List<DomainModel.Aggregate.Tag>() : BELVADEX.Caller.Framework.Json.JsonUtility.Instance.ToObject<List<DomainModel.Aggregate.Tag>>(TagListJson.Replace("},]", "}]").Replace("\\", "/"));
             }
         }
 
@@ -370,8 +369,7 @@ namespace Queries
             get
             {
                 // Same cleanup and empty-list rule as TagList.
-                var service = string.IsNullOrEmpty(ServiceTypesJson) ? new List<DomainModel.Aggregate.MerchantService>() : BELVADEX.Caller.Framework.Json.JsonUtility.Instance.ToObject<List<DomainModel.Aggregate.MerchantService>>(ServiceTypesJson.Replace("},]", "}]").Replace("\\", "/"));
-                return service;
+                return string.IsNullOrEmpty(ServiceTypesJson) ? new List<DomainModel.Aggregate.MerchantService>() : BELVADEX.Caller.Framework.Json.JsonUtility.Instance.ToObject<List<DomainModel.Aggregate.MerchantService>>(ServiceTypesJson.Replace("},]", "}]").Replace("\\", "/"));
             }
 
         }

@@ -381,8 +381,7 @@ namespace Queries
             {
                 // An empty string gives an empty list. Otherwise the JSON goes through the same
                 // trailing-comma and slash cleanup and is parsed again on each read.
-                var list = string.IsNullOrEmpty(LifePictureJson) ? new List<WorkerPicture>() : JsonUtility.Instance.ToObject<List<WorkerPicture>>(LifePictureJson.Replace("},]", "}]").Replace(@"\", "/"));
-                return list;
+                return string.IsNullOrEmpty(LifePictureJson) ? new List<WorkerPicture>() : JsonUtility.Instance.ToObject<List<WorkerPicture>>(LifePictureJson.Replace("},]", "}]").Replace(@"\", "/"));
             }
         }
         /// <summary>生活图片路径Json串/// </summary>
@@ -395,8 +394,7 @@ namespace Queries
             {
                 // This uses the same empty, cleanup and reparse behaviour as LifePictures, applied
                 // to WorkerPictureJson.
-                var list = string.IsNullOrEmpty(WorkerPictureJson) ? new List<WorkerPicture>() : JsonUtility.Instance.ToObject<List<WorkerPicture>>(WorkerPictureJson.Replace("},]","}]").Replace(@"\", "/"));
-                return list;
+                return string.IsNullOrEmpty(WorkerPictureJson) ? new List<WorkerPicture>() : JsonUtility.Instance.ToObject<List<WorkerPicture>>(WorkerPictureJson.Replace("},]","}]").Replace(@"\", "/"));
             }
         }
         /// <summary>工人作品图片路径Json串/// </summary>
@@ -439,8 +437,7 @@ namespace Queries
             {
                 // An empty string gives an empty list. Otherwise this applies the same cleanup and
                 // per-read parsing as the other JSON-backed lists.
-                var list = string.IsNullOrEmpty(TagListJson) ? new List<Tag>() : JsonUtility.Instance.ToObject<List<Tag>>(TagListJson.Replace("},]","}]").Replace(@"\", "/"));
-                return list;
+                return string.IsNullOrEmpty(TagListJson) ? new List<Tag>() : JsonUtility.Instance.ToObject<List<Tag>>(TagListJson.Replace("},]","}]").Replace(@"\", "/"));
             }
         }
         /// <summary> 技能标签 </summary>
