@@ -6,7 +6,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 18: admin and configuration rows; job 19: query forms.
+    /// Admin and configuration rows; query forms.
     /// </summary>
     public class AdminTests
     {

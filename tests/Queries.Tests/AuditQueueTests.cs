@@ -6,7 +6,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 7: audit-queue rows label their audit template.
+    /// Audit-queue rows label their audit template.
     /// </summary>
     public class AuditQueueTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 17: acquisition channels and promotions.
+    /// Acquisition channels and promotions.
     /// </summary>
     public class ChannelTests
     {

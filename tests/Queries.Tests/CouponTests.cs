@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 8: coupon template rows and coupons given to customers.
+    /// Coupon template rows and coupons given to customers.
     /// </summary>
     public class CouponTests
     {

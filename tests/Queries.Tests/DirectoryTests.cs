@@ -5,8 +5,8 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 5: worker and merchant directory rows and the assignable-merchant picker;
-    /// job 6: agent and client directory rows.
+    /// Worker and merchant directory rows and the assignable-merchant picker;
+    /// agent and client directory rows.
     /// </summary>
     public class DirectoryTests
     {

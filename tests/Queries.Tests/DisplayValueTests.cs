@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 3: the position-1 display value of worker and merchant pages.
+    /// The position-1 display value of worker and merchant pages.
     /// </summary>
     public class DisplayValueTests
     {

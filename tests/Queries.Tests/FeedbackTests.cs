@@ -6,7 +6,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 16: comments, reviews and follow-up calls.
+    /// Comments, reviews and follow-up calls.
     /// </summary>
     public class FeedbackTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 2: the merchant profile row parses tags, pictures, facade pictures and services.
+    /// The merchant profile row parses tags, pictures, facade pictures and services.
     /// </summary>
     public class MerchantProfileTests
     {

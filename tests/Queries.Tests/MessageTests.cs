@@ -6,7 +6,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 15: messages, pushes, banners and call logs.
+    /// Messages, pushes, banners and call logs.
     /// </summary>
     public class MessageTests
     {

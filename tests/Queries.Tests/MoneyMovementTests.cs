@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 11: direct payments, top-ups, withdrawals and account ledger rows.
+    /// Direct payments, top-ups, withdrawals and account ledger rows.
     /// </summary>
     public class MoneyMovementTests
     {

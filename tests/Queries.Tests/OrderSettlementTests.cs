@@ -6,7 +6,7 @@ using YJ.Caller.Framework.BasicEnum;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 13: order settlement (service fee) rows.
+    /// Order settlement (service fee) rows.
     /// </summary>
     public class OrderSettlementTests
     {

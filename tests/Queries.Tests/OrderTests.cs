@@ -8,7 +8,7 @@ using YJ.Caller.Framework.BasicEnum;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 9: order rows for operations and the order picker for refund audits.
+    /// Order rows for operations and the order picker for refund audits.
     /// </summary>
     public class OrderTests
     {

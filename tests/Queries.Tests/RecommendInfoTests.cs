@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 4: the home-page recommendation block.
+    /// The home-page recommendation block.
     /// </summary>
     public class RecommendInfoTests
     {

@@ -7,7 +7,7 @@ using UserTypeEnum = BELVADEX.Caller.Framework.BasicEnum.UserTypeEnum;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 10: refund application rows.
+    /// Refund application rows.
     /// </summary>
     public class RefundTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 14: rewards, penalties and referral rewards.
+    /// Rewards, penalties and referral rewards.
     /// </summary>
     public class RewardTests
     {

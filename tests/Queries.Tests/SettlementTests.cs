@@ -6,7 +6,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 12: settlement statements and write-offs.
+    /// Settlement statements and write-offs.
     /// </summary>
     public class SettlementTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Queries.Tests
 {
     /// <summary>
-    /// Job 1: the worker profile row parses its JSON columns and converts to WorkerInfo.
+    /// The worker profile row parses its JSON columns and converts to WorkerInfo.
     /// </summary>
     public class WorkerProfileTests
     {
